@@ -1,6 +1,5 @@
 using System;
 using Logger;
-using System.Runtime.CompilerServices;
 
 namespace ICSWriter
 {
@@ -16,7 +15,6 @@ namespace ICSWriter
 		//Propriété Message
 		public string WriterMessage
         {
-			[MethodImpl(MethodImplOptions.NoInlining)] 
             get
 			{
 				return this.f_Message;
@@ -25,7 +23,6 @@ namespace ICSWriter
 
 		public int ErrorCode
         {
-			[MethodImpl(MethodImplOptions.NoInlining)] 
             get
 			{
 				return this.f_ErrorCode;
@@ -35,7 +32,6 @@ namespace ICSWriter
 		
 		
 		//Initializes the exception with a text message
-		[MethodImpl(MethodImplOptions.NoInlining)] 
         internal ICSWriterException(string p_Message)
 		{
 			// ErrorCode stays 0 on this path, which keeps text-only errors apart from the coded
@@ -45,7 +41,6 @@ namespace ICSWriter
 
 		
 		//Initializes the exception with a predefined error code
-		[MethodImpl(MethodImplOptions.NoInlining)] 
         internal ICSWriterException(ICSErrorCode p_objErrorCode)
 		{
 			// Any kind without a case leaves WriterMessage null and ErrorCode 0.
